@@ -180,8 +180,8 @@ namespace Obtanix
             chararray[18] = (char)settingsAccess.GetOriginalInt16Value("_Identification.SerialNumber[18]");
             chararray[19] = (char)settingsAccess.GetOriginalInt16Value("_Identification.SerialNumber[19]");
 
-            // The string is built from the first 19 characters of the buffer.
-            string serialNumber = new String(chararray, 0, 19);
+            // The string is built from all 20 characters of the buffer.
+            string serialNumber = new String(chararray, 0, 20);
             // The string is stored as it is, without trimming, so any zero chars read from the
             // device remain in the value.
             settingsAccess.SetStringValue("_ProductIdentification.SerialNumber", serialNumber);

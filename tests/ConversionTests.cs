@@ -67,7 +67,7 @@ public class ConversionTests
         Assert.Equal(0u, values["_ProductIdentification.ProductPartNumber"]);
         Assert.Equal((short)0, values["_ProductIdentification.ProductRev"]);
         Assert.Equal(0u, values["_ProductIdentification.ProductSerialNr"]);
-        Assert.Equal("SN-42" + new string('\0', 14), values["_ProductIdentification.SerialNumber"]);
+        Assert.Equal("SN-42" + new string('\0', 15), (string)values["_ProductIdentification.SerialNumber"]);
         Assert.Equal(IdentificationNames, settings.EditedNames);
         Assert.Equal(new[] { "Information", "Information", "Information" }, messages.Messages.TakeLast(3).Select(message => message.Level));
         Assert.Equal("Before prime mover operation, confirm correct operation of valve.", messages.Messages.Last().Text);
@@ -82,7 +82,7 @@ public class ConversionTests
         Assert.Equal(601001u, settings.NewValues["_ProductIdentification.ProductPartNumber"]);
         Assert.Equal(3u, settings.NewValues["_ProductIdentification.ProductRev"]);
         Assert.Equal(123456u, settings.NewValues["_ProductIdentification.ProductSerialNr"]);
-        Assert.Equal("SN-42" + new string('\0', 14), settings.NewValues["_ProductIdentification.SerialNumber"]);
+        Assert.Equal("SN-42" + new string('\0', 15), (string)settings.NewValues["_ProductIdentification.SerialNumber"]);
         Assert.Equal(IdentificationNames, settings.EditedNames);
         Assert.DoesNotContain(settings.NewValues.Keys, name => name.StartsWith("_CanOpenParameters."));
     }
